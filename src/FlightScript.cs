@@ -1,0 +1,30 @@
+using UnityEngine;
+
+[System.Serializable]
+[RequireComponent(typeof(Rigidbody))]
+public class FlightScript : MonoBehaviour {
+	//non- serialized
+	protected float yaw;
+	protected float pitch;
+	protected float roll;
+	protected float throttle;
+	protected float speed;
+	
+	public void Start () {
+		
+	}
+
+	/// <summary>
+	/// Axes are read once per physics step, but Move only sets speed, so no force is ever applied.
+	/// </summary>
+	public void FixedUpdate () {
+		roll = Input.GetAxis("Mouse X");
+		pitch = Input.GetAxis("Mouse Y");
+		yaw = Input.GetAxis("Horizontal");
+		throttle = Input.GetAxis("Vertical");
+		Move();
+	}
+	public void Move(){
+		speed = 1f;
+	}
+}
