@@ -15,7 +15,7 @@ public class FlightScript : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Axes are read once per physics step, but Move only sets speed, so no force is ever applied.
+	/// Axes are read once per physics step; Move turns the body by them and pushes it forward by throttle.
 	/// </summary>
 	public void FixedUpdate () {
 		roll = Input.GetAxis("Mouse X");
@@ -26,5 +26,7 @@ public class FlightScript : MonoBehaviour {
 	}
 	public void Move(){
 		speed = 1f;
+		transform.Rotate(pitch, yaw, -roll);
+		rigidbody.AddForce(transform.forward * throttle * speed);
 	}
 }
